@@ -4,6 +4,8 @@ using System.Runtime.CompilerServices;
 using System.Resources;
 using System.Windows;
 
+[assembly: AssemblyVersion(NationalInstruments.Internal.NiAssemblyInfo.Version)]
+
 namespace NationalInstruments.Internal
 {
     /// <summary>Assembly wide information.</summary>

@@ -9,5 +9,11 @@ namespace NationalInstruments.Internal.Tests
         {
             Assert.True(NiAssemblyInfo.IsBetaExpired());
         }
+
+        [Fact]
+        public void AssemblyVersionIsVersion()
+        {
+            Assert.Equal(NiAssemblyInfo.Version, typeof(NiAssemblyInfo).Assembly.GetName().Version.ToString());
+        }
     }
 }
